@@ -9,5 +9,9 @@ namespace Migrations.Workflow.Migrations
     [Migration("20250323131437_ModifyTableWF_RequestTypeClosingExceptions")]
     public partial class ModifyTableWF_RequestTypeClosingExceptions : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<int>("DivisionId", "WF_RequestTypeClosingExceptions", nullable: true);
+        }
     }
 }

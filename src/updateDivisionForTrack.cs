@@ -1,4 +1,5 @@
 using DAL.Workflow.ApplicationContext;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
@@ -8,5 +9,9 @@ namespace Migrations.Workflow.Migrations
     [Migration("20230719070144_updateDivisionForTrack")]
     public partial class updateDivisionForTrack : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<int>("DivisionId", "WF_Tracks", nullable: true);
+        }
     }
 }
